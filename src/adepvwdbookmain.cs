@@ -8,6 +8,7 @@ using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 
 
+using Plf.Ramco.WebCallout.Interface;
 namespace adepvwdset_
 {	
 	/// <summary>

@@ -1,12 +1,12 @@
 using System;
-using Norvano.VW.RT.State;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.Web.Core;
+using Ramco.VW.RT.State;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
 using System.Web;
 using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
-using Plf.Norvano.WebCallout.Interface;
+using Plf.Ramco.WebCallout.Interface;
 namespace adepvwdset_
 {
 	/// <summary>
