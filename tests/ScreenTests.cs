@@ -52,8 +52,9 @@ namespace adepvwdset_.Tests
 		public void ControlAndVariableLookupsAnswerNull(string sScreenName)
 		{
 			Assert.True(NewHost(sScreenName).ControlsAndData());
+			Dictionary<string, string> dictAnswers = Answers();
 			foreach (string sName in new[] { "GetControl_Start", "GetControl", "GetControl_End", "GetVariable(ref, ref htContextItems)", "GetVariable" })
-				Assert.Equal("null", Answers()[sName]);
+				Assert.Equal("null", dictAnswers[sName]);
 		}
 
 		[Theory, MemberData(nameof(Screens))]
@@ -90,8 +91,9 @@ namespace adepvwdset_.Tests
 			Assert.True(oHost.UpdateAndDisplay());
 			Assert.Same(nodeScreenInfo, oHost.nodeScreenInfo);
 			Assert.Equal("<screen />", nodeScreenInfo.OuterXml);
+			Dictionary<string, string> dictAnswers = Answers();
 			foreach (string sName in new[] { "GetDisplayURL_Start", "GetDisplayURL", "GetDisplayURL_End" })
-				Assert.Equal("\"\"", Answers()[sName]);
+				Assert.Equal("\"\"", dictAnswers[sName]);
 		}
 
 		[Theory, MemberData(nameof(Screens))]
@@ -135,13 +137,13 @@ namespace adepvwdset_.Tests
 		[Theory, MemberData(nameof(Screens))]
 		public void ErrorHandlerHooksAnswerTheirStagesDefault(string sScreenName)
 		{
-			Type tScreen = Host.FindScreen(sScreenName).GetType();
-			MethodInfo[] arrHandlers = tScreen.GetMethods().Where(oMethod => oMethod.Name.EndsWith("_ErrHdlr")).ToArray();
+			IILBO oScreen = Host.FindScreen(sScreenName);
+			MethodInfo[] arrHandlers = oScreen.GetType().GetMethods().Where(oMethod => oMethod.Name.EndsWith("_ErrHdlr")).ToArray();
 			Assert.Equal(37, arrHandlers.Length);
 			foreach (MethodInfo oHandler in arrHandlers)
 			{
 				object[] arrArguments = ArgumentsFor(oHandler);
-				object oAnswer = oHandler.Invoke(Activator.CreateInstance(tScreen), arrArguments);
+				object oAnswer = oHandler.Invoke(oScreen, arrArguments);
 				Type tAnswer = oHandler.ReturnType;
 				object oDefault = tAnswer == typeof(bool) ? true : tAnswer == typeof(string) ? "" : tAnswer == typeof(long) ? (object)1L : null;
 				Assert.True(Equals(oDefault, oAnswer), oHandler.Name + " answered " + oAnswer);
@@ -153,7 +155,8 @@ namespace adepvwdset_.Tests
 		[Theory, MemberData(nameof(Screens))]
 		public void HashtableOverloadsAnswerAsTheDictionaryOnes(string sScreenName)
 		{
-			Type tScreen = Host.FindScreen(sScreenName).GetType();
+			IILBO oScreen = Host.FindScreen(sScreenName);
+			Type tScreen = oScreen.GetType();
 			MethodInfo[] arrOverloads = tScreen.GetMethods().Where(oMethod => oMethod.GetParameters().Any(oParameter => oParameter.ParameterType == typeof(Hashtable).MakeByRefType())).ToArray();
 			Assert.Equal(57, arrOverloads.Length);
 			foreach (MethodInfo oOverload in arrOverloads)
@@ -162,7 +165,7 @@ namespace adepvwdset_.Tests
 				MethodInfo oTwin = tScreen.GetMethod(oOverload.Name, arrTypes);
 				Assert.NotNull(oTwin);
 				object[] arrArguments = ArgumentsFor(oOverload), arrTwinArguments = ArgumentsFor(oTwin);
-				Assert.Equal(oTwin.Invoke(Activator.CreateInstance(tScreen), arrTwinArguments), oOverload.Invoke(Activator.CreateInstance(tScreen), arrArguments));
+				Assert.Equal(oTwin.Invoke(oScreen, arrTwinArguments), oOverload.Invoke(oScreen, arrArguments));
 				for (int i = 0; i < arrArguments.Length; i++)
 					if (arrArguments[i] is string)
 						Assert.Equal(arrTwinArguments[i], arrArguments[i]);
