@@ -1725,7 +1725,7 @@ namespace adepvwdset_
             }
             catch (Exception e)
             {
-                FillMessageObject("adepvwassruleadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("adepvwassruleadl : PreProcess2()", "ILBO0012", e.Message);
 
                 throw new Exception(e.Message, e);
             }
@@ -1741,7 +1741,7 @@ namespace adepvwdset_
             }
             catch (Exception e)
             {
-                FillMessageObject("adepvwassruleadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("adepvwassruleadl : PreProcess2()", "ILBO0012", e.Message);
 
                 throw new Exception(e.Message, e);
             }
@@ -1859,7 +1859,7 @@ namespace adepvwdset_
             }
             catch (Exception e)
             {
-                FillMessageObject("adepvwassruleadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("adepvwassruleadl : PreProcess3()", "ILBO0013", e.Message);
 
                 throw new Exception(e.Message, e);
             }
@@ -1875,7 +1875,7 @@ namespace adepvwdset_
             }
             catch (Exception e)
             {
-                FillMessageObject("adepvwassruleadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("adepvwassruleadl : PreProcess3()", "ILBO0013", e.Message);
 
                 throw new Exception(e.Message, e);
             }

@@ -1297,7 +1297,7 @@ namespace adepvwdset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepvwdbookmain" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("adepvwdbookmain" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1309,7 +1309,7 @@ namespace adepvwdset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepvwdbookmain" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("adepvwdbookmain" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1397,7 +1397,7 @@ namespace adepvwdset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepvwdbookmain" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("adepvwdbookmain" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1409,7 +1409,7 @@ namespace adepvwdset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepvwdbookmain" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("adepvwdbookmain" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1893,7 +1893,7 @@ namespace adepvwdset_
 						}
 						catch(Exception General_Exception)
 						{
-							FillMessageObject("adepvwdcaladl : "+ "PreProcess1()" , "ILBO0011" , General_Exception.Message);				
+							FillMessageObject("adepvwdcaladl : "+ "PreProcess2()" , "ILBO0012" , General_Exception.Message);				
 							throw new Exception(General_Exception.Message , General_Exception );	
 						}
 					}
@@ -1905,7 +1905,7 @@ namespace adepvwdset_
 				}
 				catch(Exception General_Exception)
 				{
-					FillMessageObject("adepvwdcaladl : "+ "PreProcess1()" , "ILBO0011" , General_Exception.Message);				
+					FillMessageObject("adepvwdcaladl : "+ "PreProcess2()" , "ILBO0012" , General_Exception.Message);				
 					throw new Exception(General_Exception.Message , General_Exception );	
 				}
 			}
@@ -2027,7 +2027,7 @@ namespace adepvwdset_
 						}
 						catch(Exception General_Exception)
 						{
-							FillMessageObject("adepvwdcaladl : "+ "PreProcess1()" , "ILBO0011" , General_Exception.Message);				
+							FillMessageObject("adepvwdcaladl : "+ "PreProcess3()" , "ILBO0013" , General_Exception.Message);				
 							throw new Exception(General_Exception.Message , General_Exception );	
 						}
 					}
@@ -2039,7 +2039,7 @@ namespace adepvwdset_
 				}
 				catch(Exception General_Exception)
 				{
-					FillMessageObject("adepvwdcaladl : "+ "PreProcess1()" , "ILBO0011" , General_Exception.Message);				
+					FillMessageObject("adepvwdcaladl : "+ "PreProcess3()" , "ILBO0013" , General_Exception.Message);				
 					throw new Exception(General_Exception.Message , General_Exception );	
 				}
 			}

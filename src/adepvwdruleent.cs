@@ -1551,9 +1551,7 @@ namespace adepvwdset_
 			}
 			catch (Exception exx)
 			{
-				// This PreProcess2 hook records its errors with PreProcess1's method label and
-				// ILBO0011, not PreProcess2's.
-				FillMessageObject("adepvwdruleent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("adepvwdruleent : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1567,7 +1565,7 @@ namespace adepvwdset_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("adepvwdruleent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("adepvwdruleent : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1664,9 +1662,7 @@ namespace adepvwdset_
 			}
 			catch (Exception exx)
 			{
-				// This PreProcess3 hook records its errors with PreProcess1's method label and
-				// ILBO0011, not PreProcess3's.
-				FillMessageObject("adepvwdruleent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("adepvwdruleent : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1680,7 +1676,7 @@ namespace adepvwdset_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("adepvwdruleent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("adepvwdruleent : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}

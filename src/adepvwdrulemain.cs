@@ -2152,10 +2152,7 @@ namespace adepvwdset_
             }
             catch (Exception e)
             {
-                // This hook belongs to PreProcess2 but records its failure under the PreProcess1
-                // text and code ILBO0011. Anyone filtering messages by code will see it under
-                // ILBO0011.
-                this.FillMessageObject("adepvwdrulemain : PreProcess1()", "ILBO0011", e.Message);
+                this.FillMessageObject("adepvwdrulemain : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -2173,7 +2170,7 @@ namespace adepvwdset_
             }
             catch (Exception e)
             {
-                this.FillMessageObject("adepvwdrulemain : PreProcess1()", "ILBO0011", e.Message);
+                this.FillMessageObject("adepvwdrulemain : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -2301,9 +2298,7 @@ namespace adepvwdset_
             }
             catch (Exception e)
             {
-                // This hook belongs to PreProcess3 but records its failure under the PreProcess1
-                // text and code ILBO0011.
-                this.FillMessageObject("adepvwdrulemain : PreProcess1()", "ILBO0011", e.Message);
+                this.FillMessageObject("adepvwdrulemain : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -2321,7 +2316,7 @@ namespace adepvwdset_
             }
             catch (Exception e)
             {
-                this.FillMessageObject("adepvwdrulemain : PreProcess1()", "ILBO0011", e.Message);
+                this.FillMessageObject("adepvwdrulemain : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
