@@ -26,8 +26,7 @@ namespace adepvwdset_
 		{
 			 try
 			 {
-				IControl itempInstance = null;
-				return itempInstance;
+				return null;
 			}
 			catch (Exception ex)
 			{	
@@ -48,8 +47,7 @@ namespace adepvwdset_
 		{
 			 try
 			 {
-				string strttcvjb= "";
-				return strttcvjb;
+				return "";
 			}
 			catch (Exception ex)
 			{	
@@ -88,8 +86,7 @@ namespace adepvwdset_
 		{
 			 try
 			 {
-				IGlobalVariable itempInstance = null;
-				return itempInstance;
+				return null;
 			}
 			catch (Exception ex)
 			{	
@@ -125,8 +122,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				long nLength = 1;
-				return nLength;
+				return 1;
 			}
 			catch (Exception ex)
 			{	
@@ -217,8 +213,7 @@ namespace adepvwdset_
 		{
 			 try
 			 {
-				string URL = "";
-				return URL;
+				return "";
 			}
 			catch (Exception ex)
 			{	
@@ -248,8 +243,7 @@ namespace adepvwdset_
         {
             try
             {
-                bool bContextValue = true;
-                return bContextValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -591,8 +585,7 @@ namespace adepvwdset_
         {
             try
             {
-                IControl itempInstance = null;
-                return itempInstance;
+                return null;
             }
             catch (Exception ex)
             {
@@ -604,8 +597,7 @@ namespace adepvwdset_
         {
             try
             {
-                IControl itempInstance = null;
-                return itempInstance;
+                return null;
             }
             catch (Exception ex)
             {
@@ -618,8 +610,7 @@ namespace adepvwdset_
         {
             try
             {
-                IControl itempInstance = null;
-                return itempInstance;
+                return null;
             }
             catch (Exception ex)
             {
@@ -631,8 +622,7 @@ namespace adepvwdset_
         {
             try
             {
-                IControl itempInstance = null;
-                return itempInstance;
+                return null;
             }
             catch (Exception ex)
             {
@@ -645,8 +635,7 @@ namespace adepvwdset_
         {
             try
             {
-                IControl itempInstance = null;
-                return itempInstance;
+                return null;
             }
             catch (Exception ex)
             {
@@ -658,8 +647,7 @@ namespace adepvwdset_
         {
             try
             {
-                IControl itempInstance = null;
-                return itempInstance;
+                return null;
             }
             catch (Exception ex)
             {
@@ -672,8 +660,7 @@ namespace adepvwdset_
         {
             try
             {
-                string strttcvjb = "";
-                return strttcvjb;
+                return "";
             }
             catch (Exception ex)
             {
@@ -685,8 +672,7 @@ namespace adepvwdset_
         {
             try
             {
-                string strttcvjb = "";
-                return strttcvjb;
+                return "";
             }
             catch (Exception ex)
             {
@@ -699,8 +685,7 @@ namespace adepvwdset_
         {
             try
             {
-                string strttcvjb = "";
-                return strttcvjb;
+                return "";
             }
             catch (Exception ex)
             {
@@ -712,8 +697,7 @@ namespace adepvwdset_
         {
             try
             {
-                string strttcvjb = "";
-                return strttcvjb;
+                return "";
             }
             catch (Exception ex)
             {
@@ -726,8 +710,7 @@ namespace adepvwdset_
         {
             try
             {
-                string strttcvjb = "";
-                return strttcvjb;
+                return "";
             }
             catch (Exception ex)
             {
@@ -739,8 +722,7 @@ namespace adepvwdset_
         {
             try
             {
-                string strttcvjb = "";
-                return strttcvjb;
+                return "";
             }
             catch (Exception ex)
             {
@@ -753,8 +735,7 @@ namespace adepvwdset_
         {
             try
             {
-                long nLength = 1;
-                return nLength;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -766,8 +747,7 @@ namespace adepvwdset_
         {
             try
             {
-                long nLength = 1;
-                return nLength;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -780,8 +760,7 @@ namespace adepvwdset_
         {
             try
             {
-                long nLength = 1;
-                return nLength;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -793,8 +772,7 @@ namespace adepvwdset_
         {
             try
             {
-                long nLength = 1;
-                return nLength;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -807,8 +785,7 @@ namespace adepvwdset_
         {
             try
             {
-                long nLength = 1;
-                return nLength;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -820,8 +797,7 @@ namespace adepvwdset_
         {
             try
             {
-                long nLength = 1;
-                return nLength;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -903,8 +879,7 @@ namespace adepvwdset_
         {
             try
             {
-                IGlobalVariable itempInstance = null;
-                return itempInstance;
+                return null;
             }
             catch (Exception ex)
             {
@@ -916,8 +891,7 @@ namespace adepvwdset_
         {
             try
             {
-                IGlobalVariable itempInstance = null;
-                return itempInstance;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1736,8 +1710,7 @@ namespace adepvwdset_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1750,8 +1723,7 @@ namespace adepvwdset_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1764,8 +1736,7 @@ namespace adepvwdset_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception ex1)
             {

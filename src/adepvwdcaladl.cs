@@ -21,10 +21,8 @@ namespace adepvwdset_
 				// callback, for example ILBO0004 for GetControl.
 				try
 				{
-					Ramco.VW.RT.Web.Controls.IControl oControl = null;
-
 					// Null here means this hook supplies no control for the given ID.
-					return oControl;
+					return null;
 				}
 				catch(Exception General_Exception)
 				{
@@ -51,9 +49,7 @@ namespace adepvwdset_
 				try
 				{					
 					// An empty string is the default value returned for every data item.
-					string returnDataItem = "";
-
-					return returnDataItem;
+					return "";
 				}
 				catch(Exception General_Exception)
 				{
@@ -119,9 +115,7 @@ namespace adepvwdset_
 				try
 				{
 					// Null means this class supplies no global variable for the name.
-					Ramco.VW.RT.Web.Controls.IGlobalVariable oGVariable = null;
-
-					return oGVariable;
+					return null;
 				}
 				catch(Exception General_Exception)
 				{
@@ -171,9 +165,7 @@ namespace adepvwdset_
 				{					
 					// The default count is 1, not 0, so a caller looping over instances runs once
 					// for any link and data item.
-					long returnNumberOfInstances = 1;
-
-					return returnNumberOfInstances;
+					return 1;
 				}
 				catch(Exception General_Exception)
 				{
@@ -309,9 +301,7 @@ namespace adepvwdset_
 				try
 				{	
 					// An empty URL is returned as the default.
-					string sDisplayURL = "";			
-
-					return sDisplayURL;
+					return "";
 				}
 				catch(Exception General_Exception)
 				{
@@ -849,9 +839,7 @@ namespace adepvwdset_
 						try
 						{		
 							// A null control from a hook means no control is supplied here.
-							Ramco.VW.RT.Web.Controls.IControl oControl=null; 
-
-							return oControl;
+							return null;
 						}
 						catch(Exception General_Exception)
 						{
@@ -863,9 +851,7 @@ namespace adepvwdset_
 			{
 				try
 				{		
-					Ramco.VW.RT.Web.Controls.IControl oControl=null; 
-
-					return oControl;
+					return null;
 				}
 				catch(Exception General_Exception)
 				{
@@ -887,9 +873,7 @@ namespace adepvwdset_
 					{
 						try
 						{
-							Ramco.VW.RT.Web.Controls.IControl oControl=null; 
-
-							return oControl;
+							return null;
 						}
 						catch(Exception General_Exception)
 						{
@@ -901,9 +885,7 @@ namespace adepvwdset_
 			{
 				try
 				{
-					Ramco.VW.RT.Web.Controls.IControl oControl=null; 
-
-					return oControl;
+					return null;
 				}
 				catch(Exception General_Exception)
 				{
@@ -925,9 +907,7 @@ namespace adepvwdset_
 						{		
 							// The error handler also returns null, so no replacement control is
 							// offered after a GetControl error.
-							Ramco.VW.RT.Web.Controls.IControl oControl=null; 
-
-							return oControl;
+							return null;
 						}
 						catch(Exception General_Exception)
 						{
@@ -939,9 +919,7 @@ namespace adepvwdset_
 			{
 				try
 				{		
-					Ramco.VW.RT.Web.Controls.IControl oControl=null; 
-
-					return oControl;
+					return null;
 				}
 				catch(Exception General_Exception)
 				{
@@ -970,9 +948,7 @@ namespace adepvwdset_
 						// unchanged.
 						try
 						{					
-							string returnDataItem="";
-
-							return returnDataItem;
+							return "";
 						}
 						catch(Exception General_Exception)
 						{
@@ -984,9 +960,7 @@ namespace adepvwdset_
 			{
 				try
 				{					
-					string returnDataItem="";
-
-					return returnDataItem;
+					return "";
 				}
 				catch(Exception General_Exception)
 				{
@@ -1010,9 +984,7 @@ namespace adepvwdset_
 					{
 						try
 						{
-							string returnDataItem="";
-
-							return returnDataItem;
+							return "";
 						}
 						catch(Exception General_Exception)
 						{
@@ -1024,9 +996,7 @@ namespace adepvwdset_
 			{
 				try
 				{
-					string returnDataItem="";
-
-					return returnDataItem;
+					return "";
 				}
 				catch(Exception General_Exception)
 				{
@@ -1050,9 +1020,7 @@ namespace adepvwdset_
 						{					
 							// An empty string is returned after a GetDataItem error instead of a
 							// substitute value.
-							string returnDataItem="";
-
-							return returnDataItem;
+							return "";
 						}
 						catch(Exception General_Exception)
 						{
@@ -1064,9 +1032,7 @@ namespace adepvwdset_
 			{
 				try
 				{					
-					string returnDataItem="";
-
-					return returnDataItem;
+					return "";
 				}
 				catch(Exception General_Exception)
 				{
@@ -1093,9 +1059,7 @@ namespace adepvwdset_
 						{					
 							// This matches the default of 1 in GetDataItemInstances. Every _Start,
 							// _End and _ErrHdlr variant returns the same count.
-							long returnNumberOfInstances=1;
-
-							return returnNumberOfInstances;
+							return 1;
 						}
 						catch(Exception General_Exception)
 						{
@@ -1107,9 +1071,7 @@ namespace adepvwdset_
 			{
 				try
 				{					
-					long returnNumberOfInstances=1;
-
-					return returnNumberOfInstances;
+					return 1;
 				}
 				catch(Exception General_Exception)
 				{
@@ -1132,9 +1094,7 @@ namespace adepvwdset_
 					{
 						try
 						{
-							long returnNumberOfInstances=1;
-
-							return returnNumberOfInstances;
+							return 1;
 						}
 						catch(Exception General_Exception)
 						{
@@ -1146,9 +1106,7 @@ namespace adepvwdset_
 			{
 				try
 				{
-					long returnNumberOfInstances=1;
-
-					return returnNumberOfInstances;
+					return 1;
 				}
 				catch(Exception General_Exception)
 				{
@@ -1170,9 +1128,7 @@ namespace adepvwdset_
 						try
 						{					
 							// The error handler also returns a count of 1.
-							long returnNumberOfInstances=1;
-
-							return returnNumberOfInstances;
+							return 1;
 						}
 						catch(Exception General_Exception)
 						{
@@ -1184,9 +1140,7 @@ namespace adepvwdset_
 			{
 				try
 				{					
-					long returnNumberOfInstances=1;
-
-					return returnNumberOfInstances;
+					return 1;
 				}
 				catch(Exception General_Exception)
 				{
@@ -1321,9 +1275,7 @@ namespace adepvwdset_
 						// items.
 						try
 						{
-							Ramco.VW.RT.Web.Controls.IGlobalVariable oGVariable=null; 
-							
-							return oGVariable;
+							return null;
 						}
 						catch(Exception General_Exception)
 						{
@@ -1335,9 +1287,7 @@ namespace adepvwdset_
 			{
 				try
 				{
-					Ramco.VW.RT.Web.Controls.IGlobalVariable oGVariable=null; 
-
-					return oGVariable;
+					return null;
 				}
 				catch(Exception General_Exception)
 				{

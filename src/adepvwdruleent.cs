@@ -26,9 +26,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				IControl ctlControlRef=null;
-			
-				return ctlControlRef;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -50,10 +48,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				string sDataItemValue="";
-			
-			
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -74,10 +69,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				object sContextValue=true;
-			
-			
-				return sContextValue;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -143,9 +135,7 @@ namespace adepvwdset_
 			try
 			{
 			
-				string sDisplayURl="";
-				
-				return sDisplayURl;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -178,9 +168,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				long sDataItemInstances=1;
-				
-				return sDataItemInstances;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -209,11 +197,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				IGlobalVariable ctlVariableRef = null;
-			
-			
-			
-				return ctlVariableRef;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -234,9 +218,7 @@ namespace adepvwdset_
 			try
 			{
 
-				bool bSend = true;
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -698,9 +680,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				IControl ctlControlRef=null;
-			
-				return ctlControlRef;
+				return null;
 
 			}
 			catch(Exception exx)
@@ -714,9 +694,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				IControl ctlControlRef=null;
-			
-				return ctlControlRef;
+				return null;
 
 			}
 			catch(Exception exx)
@@ -730,9 +708,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				IControl ctlControlRef=null;
-			
-				return ctlControlRef;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -745,9 +721,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				IControl ctlControlRef=null;
-			
-				return ctlControlRef;
+				return null;
 
 			}
 			catch(Exception exx)
@@ -761,9 +735,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				IControl ctlControlRef=null;
-			
-				return ctlControlRef;
+				return null;
 
 			}
 			catch(Exception exx1)
@@ -777,9 +749,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				IControl ctlControlRef=null;
-			
-				return ctlControlRef;
+				return null;
 
 			}
 			catch(Exception exx1)
@@ -793,10 +763,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				string sDataItemValue="";
-			
-			
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -809,10 +776,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				string sDataItemValue="";
-			
-			
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -825,10 +789,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				string sDataItemValue="";
-			
-			
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -841,10 +802,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				string sDataItemValue="";
-			
-			
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -857,8 +815,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				string sDataItemValue="";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx1)
 			{
@@ -871,8 +828,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				string sDataItemValue="";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx1)
 			{
@@ -891,8 +847,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				long sDataItemInstances=1;
-				return sDataItemInstances;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -905,8 +860,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				long sDataItemInstances=1;
-				return sDataItemInstances;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -919,8 +873,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				long sDataItemInstances=1;
-				return sDataItemInstances;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -933,8 +886,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				long sDataItemInstances = 1;
-				return sDataItemInstances;
+				return 1;
 			}
 			catch(Exception exx)
 			{
@@ -947,8 +899,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				long sDataItemInstances=1;
-				return sDataItemInstances;
+				return 1;
 			}
 			catch(Exception exx1)
 			{
@@ -961,8 +912,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				long sDataItemInstances=1;
-				return sDataItemInstances;
+				return 1;
 			}
 			catch(Exception exx1)
 			{
@@ -1058,9 +1008,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				IGlobalVariable ctlVariableRef = null;
-
-				return ctlVariableRef;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1073,9 +1021,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				IGlobalVariable ctlVariableRef = null;
-
-				return ctlVariableRef;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1099,9 +1045,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1119,9 +1063,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1137,9 +1079,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1155,9 +1095,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1173,12 +1111,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-
-
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1194,12 +1127,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-
-
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1219,10 +1147,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1238,10 +1163,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1257,9 +1179,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1275,9 +1195,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1293,9 +1211,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1311,9 +1227,7 @@ namespace adepvwdset_
 
 			try
 			{
-				bool bSend = true;
-
-				return bSend;
+				return true;
 			}
 			catch(Exception exx)
 			{
@@ -1745,9 +1659,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				object sContextValue=null;
-
-				return sContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1759,9 +1671,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				object sContextValue=null;
-
-				return sContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1774,9 +1684,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				object sContextValue=null;
-
-				return sContextValue;
+				return null;
 
 			}
 			catch(Exception exx)
@@ -1790,9 +1698,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				object sContextValue=null;
-
-				return sContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1804,9 +1710,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				object sContextValue=null;
-
-				return sContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1819,9 +1723,7 @@ namespace adepvwdset_
 		{
 			try
 			{
-				object sContextValue=null;
-
-				return sContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
