@@ -2383,12 +2383,12 @@ namespace adepvwdset_
                 // only shows up on the next line as a NullReferenceException, which the empty
                 // catch then absorbs.
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = ISManager.GetMessageObject(); ;
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Only the code, the text and the method label change from call to call. The last
                 // two arguments are the same for every entry this class records.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
-            catch (Exception exe) { }
+            catch (Exception) { }
         }
 
      

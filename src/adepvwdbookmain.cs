@@ -1805,7 +1805,7 @@ namespace adepvwdset_
 				Messageobj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 				
 			}
-			catch (Exception e1)
+			catch (Exception)
 			{
 			}
 

@@ -17,7 +17,7 @@ using Xunit;
 namespace adepvwdset_.Tests
 {
 	/// <summary>
-	/// Each job of the five screens, reached as the host finds them by name.
+	/// The hooks of the five screens, each screen reached as the host finds it by name.
 	/// </summary>
 	public class ScreenTests
 	{
